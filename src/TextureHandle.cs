@@ -42,6 +42,6 @@ namespace Wuwei.Filing {
         /// </summary>
         /// <param name="obj">An object to compare to this instance.</param>
         /// <returns>true if obj has the same value as this instance; otherwise, false.</returns>
-        public override bool Equals(object obj) { return base.Equals(obj); }
+        public override bool Equals(object obj) { return (obj is TextureHandle other) && (this == other); }
     }
 }

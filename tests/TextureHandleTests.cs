@@ -17,7 +17,8 @@ public class TextureHandleTests {
         var a = new TextureHandle { crc = 7, filename = "a.png" };
         var set = new HashSet<TextureHandle> { a };
         Assert.Contains(new TextureHandle { crc = 7, filename = "a.png" }, set);
-        Assert.DoesNotContain(new TextureHandle { crc = 7, filename = "b.png" }, set);
+        Assert.Contains(new TextureHandle { crc = 7, filename = "b.png" }, set);
+        Assert.DoesNotContain(new TextureHandle { crc = 8, filename = "a.png" }, set);
         Assert.False(a.Equals(null));
         Assert.False(a.Equals(7L));
     }
